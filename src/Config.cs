@@ -1,4 +1,6 @@
+using System.Reflection;
 using System.Windows.Forms;
+using Microsoft.Win32;
 namespace CommandTableMaker
 {
     public partial class Config : Form
@@ -325,6 +327,11 @@ namespace CommandTableMaker
         private int iconindex;
 
         /// <summary>
+        /// ".cml"ファイルのファイルタイプのキー名
+        /// </summary>
+        private const string CmlFileType = "cmlfile";
+
+        /// <summary>
         /// This container holds designer-created components that are not controls on the form, such
         /// as OpenGraph. It stays null when the designer adds none, which is why Dispose checks it.
         /// </summary>
@@ -478,6 +485,402 @@ namespace CommandTableMaker
             // The base Form disposes the child controls and the window handle. It must run on both
             // the disposing path and the finalizer path.
             base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// 設定をフォームに読み込みます。
+        /// </summary>
+        private void LoadSetting()
+        {
+            //方向キー
+            DirectionShowGraph.Checked = Setting.DirectionShowGraph;
+            DirectionShowWord.Checked = !Setting.DirectionShowGraph;
+            DirectionWord1.Text = Setting.DirectionWord[0];
+            DirectionWord2.Text = Setting.DirectionWord[1];
+            DirectionWord3.Text = Setting.DirectionWord[2];
+            DirectionWord4.Text = Setting.DirectionWord[3];
+            DirectionWord5.Text = Setting.DirectionWord[4];
+            DirectionWord6.Text = Setting.DirectionWord[5];
+            DirectionWord7.Text = Setting.DirectionWord[6];
+            DirectionWord8.Text = Setting.DirectionWord[7];
+            DirectionWord9.Text = Setting.DirectionWord[8];
+            NutralShowGraph.Checked = Setting.NutralShowGraph;
+            NutralShowWord.Checked = !Setting.NutralShowGraph;
+            RollShowGraph.Checked = Setting.RollShowGraph;
+            RollShowWord.Checked = !Setting.RollShowGraph;
+            RollWord.Text = Setting.RollWord;
+            RollGraphFileName = Setting.RollGraphFileName;
+            DirectionTameShowGraph.Checked = Setting.DirectionTameShowGraph;
+            DirectionTameShowWord.Checked = !Setting.DirectionTameShowGraph;
+            DirectionTameWord.Text = Setting.DirectionTameWord;
+            for (int k = 1; k <= 9; k++)
+            {
+                DirectionGraphFileName[k] = Setting.DirectionGraphFileName[k - 1];
+                DirectionTameGraphFileName[k] = Setting.DirectionTameGraphFileName[k - 1];
+            }
+
+            //ボタンキー
+            for (int i = 0; i < 8; i++)
+            {
+                UseButtonKey[i].Checked = Setting.UseButtonKey[i];
+                NameButtonKey[i].Text = Setting.NameButtonKey[i];
+                ShowGraphButtonKey[i].Checked = Setting.ShowGraphButtonKey[i];
+                ShowWordButtonKey[i].Checked = !Setting.ShowGraphButtonKey[i];
+                WordButtonKey[i].Text = Setting.WordButtonKey[i];
+            }
+            Setting.GraphButtonKeyFileName.CopyTo(GraphButtonKeyFileName, 0);
+            ShowGraphRendaButtonKey.Checked = Setting.ShowGraphRendaButtonKey;
+            ShowWordRendaButtonKey.Checked = !Setting.ShowGraphRendaButtonKey;
+            WordRendaButtonKey.Text = Setting.WordRendaButtonKey;
+            Setting.GraphRendaButtonKeyFileName.CopyTo(GraphRendaButtonKeyFileName, 0);
+            ShowGraphTameButtonKey.Checked = Setting.ShowGraphTameButtonKey;
+            ShowWordTameButtonKey.Checked = !Setting.ShowGraphTameButtonKey;
+            WordTameButtonKey.Text = Setting.WordTameButtonKey;
+            Setting.GraphTameButtonKeyFileName.CopyTo(GraphTameButtonKeyFileName, 0);
+
+            //その他のコマンド
+            SameButtonKey1.Checked = Setting.SameButtonKey1;
+            SameButtonKey2.Checked = !Setting.SameButtonKey1;
+            WordSameButtonKey1.Text = Setting.WordSameButtonKey1;
+            WordSameButtonKey2.Text = Setting.WordSameButtonKey2;
+            DirectionAndButtonWord.Text = Setting.DirectionAndButtonWord;
+            CommandAndCommandWord.Text = Setting.CommandAndCommandWord;
+            OrWord.Text = Setting.OrWord;
+            CommentBegin.Text = Setting.CommentBegin;
+            CommentEnd.Text = Setting.CommentEnd;
+
+            //レイアウト
+            TextHeader.Text = Setting.TextHeader;
+            TextMain.Text = Setting.TextMain;
+            TextCommand.Text = Setting.TextCommand;
+            TextFooter.Text = Setting.TextFooter;
+            HtmlHeader.Text = Setting.HtmlHeader;
+            HtmlTop.Text = Setting.HtmlTop;
+            HtmlMain.Text = Setting.HtmlMain;
+            HtmlCommand.Text = Setting.HtmlCommand;
+            HtmlBottom.Text = Setting.HtmlBottom;
+
+            //その他の設定
+            BodyPropaty.Text = Setting.BodyPropaty;
+            AutoFileDevideCheck.Checked = Setting.AutoFileDevideCheck;
+            if (Setting.AutoFileDevideNum >= AutoFileDevideNum.Minimum && Setting.AutoFileDevideNum <= AutoFileDevideNum.Maximum)
+            {
+                AutoFileDevideNum.Value = Setting.AutoFileDevideNum;
+            }
+            AutoFilenameFormat.Text = Setting.AutoFilenameFormat;
+            iconindex = Setting.IconIndex;
+            new RadioButton[] { useIcon1, useIcon2, useIcon3 }[iconindex].Checked = true;
+        }
+
+        /// <summary>
+        /// OK：フォームの値をすべて設定に格納します。
+        /// </summary>
+        private void button1_Click(object sender, System.EventArgs e)
+        {
+            //方向キー
+            Setting.DirectionShowGraph = DirectionShowGraph.Checked;
+            Setting.DirectionWord[0] = DirectionWord1.Text;
+            Setting.DirectionWord[1] = DirectionWord2.Text;
+            Setting.DirectionWord[2] = DirectionWord3.Text;
+            Setting.DirectionWord[3] = DirectionWord4.Text;
+            Setting.DirectionWord[4] = DirectionWord5.Text;
+            Setting.DirectionWord[5] = DirectionWord6.Text;
+            Setting.DirectionWord[6] = DirectionWord7.Text;
+            Setting.DirectionWord[7] = DirectionWord8.Text;
+            Setting.DirectionWord[8] = DirectionWord9.Text;
+            Setting.NutralShowGraph = NutralShowGraph.Checked;
+            Setting.RollShowGraph = RollShowGraph.Checked;
+            Setting.RollWord = RollWord.Text;
+            Setting.RollGraphFileName = RollGraphFileName;
+            Setting.DirectionTameShowGraph = DirectionTameShowGraph.Checked;
+            Setting.DirectionTameWord = DirectionTameWord.Text;
+            for (int k = 1; k <= 9; k++)
+            {
+                Setting.DirectionGraphFileName[k - 1] = DirectionGraphFileName[k];
+                Setting.DirectionTameGraphFileName[k - 1] = DirectionTameGraphFileName[k];
+            }
+
+            //ボタンキー
+            for (int i = 0; i < 8; i++)
+            {
+                Setting.UseButtonKey[i] = UseButtonKey[i].Checked;
+                Setting.NameButtonKey[i] = NameButtonKey[i].Text;
+                Setting.ShowGraphButtonKey[i] = ShowGraphButtonKey[i].Checked;
+                Setting.WordButtonKey[i] = WordButtonKey[i].Text;
+            }
+            GraphButtonKeyFileName.CopyTo(Setting.GraphButtonKeyFileName, 0);
+            Setting.ShowGraphRendaButtonKey = ShowGraphRendaButtonKey.Checked;
+            Setting.WordRendaButtonKey = WordRendaButtonKey.Text;
+            GraphRendaButtonKeyFileName.CopyTo(Setting.GraphRendaButtonKeyFileName, 0);
+            Setting.ShowGraphTameButtonKey = ShowGraphTameButtonKey.Checked;
+            Setting.WordTameButtonKey = WordTameButtonKey.Text;
+            GraphTameButtonKeyFileName.CopyTo(Setting.GraphTameButtonKeyFileName, 0);
+
+            //その他のコマンド
+            Setting.SameButtonKey1 = SameButtonKey1.Checked;
+            Setting.WordSameButtonKey1 = WordSameButtonKey1.Text;
+            Setting.WordSameButtonKey2 = WordSameButtonKey2.Text;
+            Setting.DirectionAndButtonWord = DirectionAndButtonWord.Text;
+            Setting.CommandAndCommandWord = CommandAndCommandWord.Text;
+            Setting.OrWord = OrWord.Text;
+            Setting.CommentBegin = CommentBegin.Text;
+            Setting.CommentEnd = CommentEnd.Text;
+
+            //レイアウト
+            Setting.TextHeader = TextHeader.Text;
+            Setting.TextMain = TextMain.Text;
+            Setting.TextCommand = TextCommand.Text;
+            Setting.TextFooter = TextFooter.Text;
+            Setting.HtmlHeader = HtmlHeader.Text;
+            Setting.HtmlTop = HtmlTop.Text;
+            Setting.HtmlMain = HtmlMain.Text;
+            Setting.HtmlCommand = HtmlCommand.Text;
+            Setting.HtmlBottom = HtmlBottom.Text;
+
+            //その他の設定
+            Setting.BodyPropaty = BodyPropaty.Text;
+            Setting.AutoFileDevideCheck = AutoFileDevideCheck.Checked;
+            Setting.AutoFileDevideNum = (int)AutoFileDevideNum.Value;
+            Setting.AutoFilenameFormat = AutoFilenameFormat.Text;
+            Setting.IconIndex = iconindex;
+        }
+
+        /// <summary>
+        /// デフォルト：既定値をフォームに表示します。設定はOKを押すまで変わりません。
+        /// </summary>
+        private void defalut_Click(object sender, System.EventArgs e)
+        {
+            // 既定値を一時的に設定へ入れて読み込み、元の設定に戻す。
+            // SetDefaultは配列を新しく作るので、元の配列は書き換わらない。
+            FieldInfo[] fields = typeof(Setting).GetFields(BindingFlags.Public | BindingFlags.Static);
+            object[] stored = new object[fields.Length];
+            for (int i = 0; i < fields.Length; i++)
+            {
+                stored[i] = fields[i].GetValue(null);
+            }
+            Setting.SetDefault();
+            LoadSetting();
+            for (int i = 0; i < fields.Length; i++)
+            {
+                fields[i].SetValue(null, stored[i]);
+            }
+        }
+
+        /// <summary>
+        /// 指定のコントロールを有効または無効にします。
+        /// </summary>
+        private static void SetEnabled(bool enabled, params Control[] controls)
+        {
+            foreach (Control c in controls)
+            {
+                c.Enabled = enabled;
+            }
+        }
+
+        /// <summary>
+        /// 方向キーの画像と文字の切り替え。
+        /// </summary>
+        private void DirectionShow_CheckedChanged(object sender, System.EventArgs e)
+        {
+            bool graph = DirectionShowGraph.Checked;
+            SetEnabled(graph, DirectionGraph1, DirectionGraph2, DirectionGraph3, DirectionGraph4,
+                DirectionGraph6, DirectionGraph7, DirectionGraph8, DirectionGraph9);
+            SetEnabled(!graph, DirectionWord1, DirectionWord2, DirectionWord3, DirectionWord4,
+                DirectionWord6, DirectionWord7, DirectionWord8, DirectionWord9);
+        }
+
+        /// <summary>
+        /// ニュートラルの画像と文字の切り替え。
+        /// </summary>
+        private void NutralShow_CheckedChanged(object sender, System.EventArgs e)
+        {
+            DirectionGraph5.Enabled = NutralShowGraph.Checked;
+            DirectionWord5.Enabled = !NutralShowGraph.Checked;
+        }
+
+        /// <summary>
+        /// 一回転の画像と文字の切り替え。
+        /// </summary>
+        private void RollShow_CheckedChanged(object sender, System.EventArgs e)
+        {
+            RollGraph.Enabled = RollShowGraph.Checked;
+            RollWord.Enabled = !RollShowGraph.Checked;
+        }
+
+        /// <summary>
+        /// 方向キー(タメ)の画像と文字の切り替え。
+        /// </summary>
+        private void DirectionTameShow_CheckedChanged(object sender, System.EventArgs e)
+        {
+            bool graph = DirectionTameShowGraph.Checked;
+            SetEnabled(graph, DirectionTameGraph1, DirectionTameGraph2, DirectionTameGraph3, DirectionTameGraph4,
+                DirectionTameGraph6, DirectionTameGraph7, DirectionTameGraph8, DirectionTameGraph9);
+            DirectionTameWord.Enabled = !graph;
+        }
+
+        /// <summary>
+        /// ボタンキーを使うかどうかの切り替え(Tagはボタンキーのインデックス)。
+        /// </summary>
+        private void UseButtonKey_CheckedChanged(object sender, System.EventArgs e)
+        {
+            int i = (int)((Control)sender).Tag;
+            SetEnabled(UseButtonKey[i].Checked, NameButtonKey[i], ShowWordButtonKey[i], ShowGraphButtonKey[i]);
+            ShowButtonKey_CheckedChanged(sender, e);
+            ShowRendaButtonKey_CheckedChanged(null, null);
+            ShowTameButtonKey_CheckedChanged(null, null);
+        }
+
+        /// <summary>
+        /// ボタンキーの画像と文字の切り替え(Tagはボタンキーのインデックス)。
+        /// </summary>
+        private void ShowButtonKey_CheckedChanged(object sender, System.EventArgs e)
+        {
+            int i = (int)((Control)sender).Tag;
+            WordButtonKey[i].Enabled = UseButtonKey[i].Checked && !ShowGraphButtonKey[i].Checked;
+            GraphButtonKey[i].Enabled = UseButtonKey[i].Checked && ShowGraphButtonKey[i].Checked;
+        }
+
+        /// <summary>
+        /// ボタンキー(たまり)の画像と文字の切り替え。
+        /// </summary>
+        private void ShowRendaButtonKey_CheckedChanged(object sender, System.EventArgs e)
+        {
+            SwitchKeyGraph(ShowGraphRendaButtonKey.Checked, WordRendaButtonKey, GraphRendaButtonKey);
+        }
+
+        /// <summary>
+        /// ボタンキー(タメ)の画像と文字の切り替え。
+        /// </summary>
+        private void ShowTameButtonKey_CheckedChanged(object sender, System.EventArgs e)
+        {
+            SwitchKeyGraph(ShowGraphTameButtonKey.Checked, WordTameButtonKey, GraphTameButtonKey);
+        }
+
+        /// <summary>
+        /// 文字表示なら表示文字を、画像表示なら使うボタンキーの画像ボタンを有効にします。
+        /// </summary>
+        private void SwitchKeyGraph(bool graph, TextBox word, Button[] graphButtons)
+        {
+            word.Enabled = !graph;
+            for (int i = 0; i < 8; i++)
+            {
+                graphButtons[i].Enabled = graph && UseButtonKey[i].Checked;
+            }
+        }
+
+        /// <summary>
+        /// ファイル自動分割の切り替え。
+        /// </summary>
+        private void AutoFileDevideCheck_CheckedChanged(object sender, System.EventArgs e)
+        {
+            SetEnabled(AutoFileDevideCheck.Checked, AutoFileDevideNum, AutoFilenameFormat);
+        }
+
+        /// <summary>
+        /// 画像ファイルを選ばせます。キャンセルなら今のファイル名を返します。
+        /// </summary>
+        /// <param name="current">今のファイル名</param>
+        private string SelectGraph(string current)
+        {
+            OpenGraph.FileName = current == null ? "" : current;
+            if (OpenGraph.ShowDialog() == DialogResult.OK)
+            {
+                return OpenGraph.FileName;
+            }
+            return current;
+        }
+
+        /// <summary>
+        /// 方向キーの画像ファイル選択(Tagは方向の番号)。
+        /// </summary>
+        private void DirectionGraph_Click(object sender, System.EventArgs e)
+        {
+            int k = (int)((Control)sender).Tag;
+            DirectionGraphFileName[k] = SelectGraph(DirectionGraphFileName[k]);
+        }
+
+        /// <summary>
+        /// 方向キー(タメ)の画像ファイル選択(Tagは方向の番号)。
+        /// </summary>
+        private void DirectionTameGraph_Click(object sender, System.EventArgs e)
+        {
+            int k = (int)((Control)sender).Tag;
+            DirectionTameGraphFileName[k] = SelectGraph(DirectionTameGraphFileName[k]);
+        }
+
+        /// <summary>
+        /// 一回転の画像ファイル選択。
+        /// </summary>
+        private void RollGraph_Click(object sender, System.EventArgs e)
+        {
+            RollGraphFileName = SelectGraph(RollGraphFileName);
+        }
+
+        /// <summary>
+        /// ボタンキーの画像ファイル選択(Tagはボタンキーのインデックス)。
+        /// </summary>
+        private void GraphButtonKey_Click(object sender, System.EventArgs e)
+        {
+            int i = (int)((Control)sender).Tag;
+            GraphButtonKeyFileName[i] = SelectGraph(GraphButtonKeyFileName[i]);
+        }
+
+        /// <summary>
+        /// ボタンキー(たまり)の画像ファイル選択(Tagはボタンキーのインデックス)。
+        /// </summary>
+        private void GraphRendaButtonKey_Click(object sender, System.EventArgs e)
+        {
+            int i = (int)((Control)sender).Tag;
+            GraphRendaButtonKeyFileName[i] = SelectGraph(GraphRendaButtonKeyFileName[i]);
+        }
+
+        /// <summary>
+        /// ボタンキー(タメ)の画像ファイル選択(Tagはボタンキーのインデックス)。
+        /// </summary>
+        private void GraphTameButtonKey_Click(object sender, System.EventArgs e)
+        {
+            int i = (int)((Control)sender).Tag;
+            GraphTameButtonKeyFileName[i] = SelectGraph(GraphTameButtonKeyFileName[i]);
+        }
+
+        /// <summary>
+        /// 関連付けるアイコンの選択(Tagはアイコンのインデックスの文字列)。
+        /// </summary>
+        private void useIcon_CheckedChanged(object sender, System.EventArgs e)
+        {
+            RadioButton icon = (RadioButton)sender;
+            if (icon.Checked)
+            {
+                iconindex = int.Parse((string)icon.Tag);
+            }
+        }
+
+        /// <summary>
+        /// ".cml"ファイルをこのアプリケーションに関連付けます。
+        /// </summary>
+        private void AttachCmlButton_Click(object sender, System.EventArgs e)
+        {
+            using (RegistryKey ext = Registry.ClassesRoot.CreateSubKey(".cml"))
+            {
+                ext.SetValue("", CmlFileType);
+            }
+            using (RegistryKey command = Registry.ClassesRoot.CreateSubKey(CmlFileType + @"\shell\open\command"))
+            {
+                command.SetValue("", "\"" + Application.ExecutablePath + "\" \"%1\"");
+            }
+            using (RegistryKey icon = Registry.ClassesRoot.CreateSubKey(CmlFileType + @"\DefaultIcon"))
+            {
+                icon.SetValue("", Application.ExecutablePath + "," + iconindex);
+            }
+        }
+
+        /// <summary>
+        /// レジストリから".cml"の関連付けを消去します。
+        /// </summary>
+        private void DeleteCmlButton_Click(object sender, System.EventArgs e)
+        {
+            Registry.ClassesRoot.DeleteSubKeyTree(".cml", false);
+            Registry.ClassesRoot.DeleteSubKeyTree(CmlFileType, false);
         }
     }
 }
