@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Security;
 using System.Windows.Forms;
 
 namespace CommandTableMaker
@@ -143,16 +144,16 @@ namespace CommandTableMaker
 		/// </summary>		
 		public override string ToString()
 		{
-			// Names and commands are concatenated as is, with one line per move and the Chara
+			// Names and commands are escaped for XML, with one line per move and the Chara
 			// element closed last.
-			string str = "<Chara><Name>" + name + "</Name>\n";
+			string str = "<Chara><Name>" + SecurityElement.Escape(name) + "</Name>\n";
 			
 			for(int i = 0; i < wazalist.Count; i++)
 			{
 				Waza tmpwaza = (Waza)wazalist[i];
 				
-				str += "<Waza><Name>" + tmpwaza.Name + "</Name><Command>" +
-						tmpwaza.Command + "</Command></Waza>\n"; 
+				str += "<Waza><Name>" + SecurityElement.Escape(tmpwaza.Name) + "</Name><Command>" +
+						SecurityElement.Escape(tmpwaza.Command) + "</Command></Waza>\n"; 
 			}
 			
 			str += "</Chara>\n";

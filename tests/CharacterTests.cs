@@ -1,3 +1,4 @@
+using System.Xml;
 using Xunit;
 
 namespace CommandTableMaker.Tests
@@ -26,6 +27,14 @@ namespace CommandTableMaker.Tests
 				"<Waza><Name>払い</Name><Command>↓＋C</Command></Waza>\n" +
 				"<Waza><Name>斬り</Name><Command>A</Command></Waza>\n" +
 				"</Chara>\n", chara.ToString());
+
+			Character marks = new Character("A&B <x>");
+			marks.Add("突き<強>", "→&A");
+			XmlDocument doc = new XmlDocument();
+			doc.LoadXml(marks.ToString());
+			Assert.Equal("A&B <x>", doc.SelectSingleNode("/Chara/Name").InnerText);
+			Assert.Equal("突き<強>", doc.SelectSingleNode("/Chara/Waza/Name").InnerText);
+			Assert.Equal("→&A", doc.SelectSingleNode("/Chara/Waza/Command").InnerText);
 		}
 
 		[Fact]
