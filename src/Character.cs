@@ -40,12 +40,10 @@ namespace CommandTableMaker
 			{
 				// Names that are empty after trimming are ignored, so the previous name stays and
 				// a rename can never blank a character.
-				string tmp;
-				tmp = value;
-				tmp = tmp.Trim();
+				string tmp = value.Trim();
 				
 				//空の場合はスルー
-				if(tmp != null && tmp != "")
+				if(tmp != "")
 				{
 					name = tmp;
 				}
